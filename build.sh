@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the library and its tests.
+# Builds the library, its tests and the stand-in printer in stubs/.
 set -euo pipefail
 cd "$(dirname "$0")"
 for project in tests/BRITETO.Printer.Tests.csproj; do
