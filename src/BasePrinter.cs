@@ -169,11 +169,10 @@ namespace BRITETO.Printer
                     throw new ProvideBase.ExceptionData(ResourceMine.PrinterNoRespond, ProvideBase.ExceptionAction.Prompt);
                 }
 
-                int dataLen = data.Length;
-                // Skips the first reply byte and decodes the remaining 34 bytes of the buffer, not
-                // only the bytes read. Unread trailing zeros therefore end up as NUL characters in
-                // the string.
-                ret = System.Text.Encoding.Default.GetString(data, 1, dataLen - 1);
+                int dataLen = Array.IndexOf(data, (byte)0x0, 1, count - 1);
+                // Skips the first reply byte and decodes the bytes read after it, up to the 0x00
+                // that ends the reply.
+                ret = System.Text.Encoding.Default.GetString(data, 1, (dataLen < 0 ? count : dataLen) - 1);
             }
             catch (Exception ex)
             {
@@ -909,10 +908,9 @@ namespace BRITETO.Printer
                         }
                     }
 
-                    // Reached only when no part of the firmware is lower. It returns true whenever
-                    // the input has three or more parts, so an equal or newer firmware also gives
-                    // true in that case.
-                    if (inputver.Length >= prtver.Length)
+                    // Reached only when no part of the firmware is lower. It returns true only when
+                    // the input has more parts than the firmware's three.
+                    if (inputver.Length > prtver.Length)
                     {
                         return true;
                     }

@@ -63,7 +63,7 @@ namespace BRITETO.Printer.Tests
                 Assert.Equal(Hex("0A 0B"), printer.GetDIP(new Command(Hex("1F 1B 1F 44"))));
                 Assert.Equal(Hex("01 02 03 04"), printer.GetDIP(new Command(Hex("1F 1B 1F 45")), 4));
                 Assert.Equal(528, printer.GetPrinterADFInfo(new Command(Hex("1D 49 AF"))));
-                Assert.StartsWith("TP805", printer.GetPrinterAnyInfo(new Command(Hex("1D 49 43"))));
+                Assert.Equal("TP805", printer.GetPrinterAnyInfo(new Command(Hex("1D 49 43"))));
             }
         }
 
@@ -119,6 +119,8 @@ namespace BRITETO.Printer.Tests
                 Assert.Equal(1, printer.CheckVersionTSC(122));
                 Assert.Equal(0, printer.CheckVersionTSC(123));
                 Assert.True(printer.CheckVersionTSC("1.2.4"));
+                Assert.False(printer.CheckVersionTSC("1.2.3"));
+                Assert.True(printer.CheckVersionTSC("1.2.3.0"));
             }
         }
 
