@@ -134,9 +134,9 @@ namespace BRITETO.Printer
             }
             finally
             {
-                // Closes the port whenever it is open, including one the caller had opened.
-                // Exceptions are not wrapped here, unlike the GetDIP methods.
-                if (this.currentPort.IsOpen)
+                // Closes only the port this method opened. Exceptions are not wrapped here,
+                // unlike the GetDIP methods.
+                if ((bOpenFlag == false) && (this.currentPort.IsOpen))
                 {
                     this.currentPort.ClosePort();
                 }
@@ -228,13 +228,13 @@ namespace BRITETO.Printer
                     needWriteLength = length;
                 }
 
+                int endOffset = offset + length;
                 //写
                 for (int i = 0; i < writeCount; i++)
                 {
-                    // Each chunk is length - offset bytes when the full size would pass length.
-                    // This compares against length as an end position, so a nonzero starting
-                    // offset shifts which bytes count toward the end.
-                    int realToWriteLen = offset + needWriteLength <= length ? needWriteLength : length - offset;
+                    // Each chunk is endOffset - offset bytes when the full size would pass the end
+                    // of the length bytes that start at the given offset.
+                    int realToWriteLen = offset + needWriteLength <= endOffset ? needWriteLength : endOffset - offset;
                     currentPort.WriteData(data, offset, realToWriteLen);
                     offset += needWriteLength;
                     // A 10 ms pause follows each chunk, so a large block takes at least 10 ms for
@@ -243,9 +243,9 @@ namespace BRITETO.Printer
                 }
 
                 // Any tail still left after the loop is written in a single call.
-                if (offset < length)
+                if (offset < endOffset)
                 {
-                    currentPort.WriteData(data, offset, length - offset);
+                    currentPort.WriteData(data, offset, endOffset - offset);
                 }
             }
             finally
@@ -287,18 +287,19 @@ namespace BRITETO.Printer
                     needWriteLength = length;
                 }
 
+                int endOffset = offset + length;
                 //写
                 for (int i = 0; i < writeCount; i++)
                 {
-                    int realToWriteLen = offset + needWriteLength <= length ? needWriteLength : length - offset;
+                    int realToWriteLen = offset + needWriteLength <= endOffset ? needWriteLength : endOffset - offset;
                     currentPort.WriteData(data, offset, realToWriteLen);
                     offset += needWriteLength;
                     Thread.Sleep(10);
                 }
 
-                if (offset < length)
+                if (offset < endOffset)
                 {
-                    currentPort.WriteData(data, offset, length - offset);
+                    currentPort.WriteData(data, offset, endOffset - offset);
                 }
             }
             finally
@@ -515,7 +516,6 @@ namespace BRITETO.Printer
             int count = 0;
 
             bool bOpenFlag = currentPort.IsOpen;
-            // Unlike the other read paths, the port is left open when the read throws.
             try
             {
                 if (!bOpenFlag)
@@ -531,6 +531,10 @@ namespace BRITETO.Printer
             }
             catch (Exception ex)
             {
+                if ((!bOpenFlag) && (currentPort.IsOpen))
+                {
+                    currentPort.ClosePort();
+                }
                 return count;
             }
         }
@@ -603,11 +607,9 @@ namespace BRITETO.Printer
                 if (intCount > 0)
                 {
                     // Decodes digit characters at positions 1, 3, 4, 6 and 7 of the reply, for
-                    // example "V1.23.45": 1*100 + (2*100+3)*10 + 4*10 + 5 = 2175. The second group
-                    // is weighted by 10 on a value that already holds a 100 weight, so the result
-                    // is not a plain concatenation of the digits, and InputVer must be given on
-                    // the same scale.
-                    int intCurrentVer = (bVer[1] - 0x30) * 100 + ((bVer[3] - 0x30) * 100 + (bVer[4] - 0x30)) * 10 + (bVer[6] - 0x30) * 10 + (bVer[7] - 0x30);
+                    // example "V1.23.45": 1*10000 + 23*100 + 45 = 12345, the digits in a row.
+                    // InputVer must be given on the same scale.
+                    int intCurrentVer = (bVer[1] - 0x30) * 10000 + ((bVer[3] - 0x30) * 10 + (bVer[4] - 0x30)) * 100 + (bVer[6] - 0x30) * 10 + (bVer[7] - 0x30);
 
                     if (intCurrentVer <= InputVer)
                     {
@@ -665,19 +667,18 @@ namespace BRITETO.Printer
                     string[] bb = aa.Split('.');
                     string[] cc = tv.Split('.');
 
-                    // Each part is compared on its own, so a lower part still returns true after a
-                    // higher earlier part. With tv "2.0.0" and firmware "1.5.0", the first test is
-                    // already true. With tv "1.0.9" and firmware "2.0.0", the third part still
-                    // returns true.
+                    // A later part counts only when the earlier parts are equal. With tv "2.0.0"
+                    // and firmware "1.5.0", the first test is already true. With tv "1.0.9" and
+                    // firmware "2.0.0", the result is false.
                     if (int.Parse(cc[0]) > int.Parse(bb[0]))
                     {
                         return true;
                     }
-                    else if (int.Parse(cc[1]) > int.Parse(bb[1]))
+                    else if (int.Parse(cc[0]) == int.Parse(bb[0]) && int.Parse(cc[1]) > int.Parse(bb[1]))
                     {
                         return true;
                     }
-                    else if (int.Parse(cc[2]) > int.Parse(bb[2]))
+                    else if (int.Parse(cc[0]) == int.Parse(bb[0]) && int.Parse(cc[1]) == int.Parse(bb[1]) && int.Parse(cc[2]) > int.Parse(bb[2]))
                     {
                         return true;
                     }
@@ -738,16 +739,19 @@ namespace BRITETO.Printer
                     prtver[2] = (byte)((bVer[6] - 0x30) * 10 + (bVer[7] - 0x30));
 
                     int maxCheckLen = Math.Min(inputver.Length, prtver.Length);
-                    // Returns true as soon as any compared part of the firmware is below the
-                    // matching input part, without stopping when an earlier part was higher.
-                    // Returns false when no part is lower, or when the input has no parts to
-                    // compare.
+                    // Returns true at the first compared part of the firmware that is below the
+                    // matching input part, and false at the first that is above it. Returns false
+                    // when all compared parts are equal, or when the input has no parts to compare.
                     for (int i = 0; i < maxCheckLen; i++)
                     {
                         //发现某一位版本比说入版本低则返回真
                         if (prtver[i] < byte.Parse(inputver[i]))
                         {
                             return true;
+                        }
+                        else if (prtver[i] > byte.Parse(inputver[i]))
+                        {
+                            return false;
                         }
                     }
                 }
@@ -906,9 +910,13 @@ namespace BRITETO.Printer
                         {
                             return true;
                         }
+                        else if (prtver[i] > byte.Parse(inputver[i]))
+                        {
+                            return false;
+                        }
                     }
 
-                    // Reached only when no part of the firmware is lower. It returns true only when
+                    // Reached only when all compared parts are equal. It returns true only when
                     // the input has more parts than the firmware's three.
                     if (inputver.Length > prtver.Length)
                     {

@@ -28,9 +28,10 @@ namespace BRITETO.Printer.Tests
                 Assert.True(printer.WriteData(new byte[] { 1, 2, 3 }, 2));
                 Assert.True(printer.WriteData(new byte[] { 4, 5, 6 }, 1, 2));
                 printer.DirectIO(block, 0, block.Length);
-                printer.DirectIO(block, 0, 300, true);
+                printer.DirectIO(block, 10, 300);
+                printer.DirectIO(block, 10, 300, true);
 
-                byte[] expected = Encoding.ASCII.GetBytes("Hello\n").Concat(new byte[] { 1, 2, 5, 6 }).Concat(block).Concat(block.Take(300)).ToArray();
+                byte[] expected = Encoding.ASCII.GetBytes("Hello\n").Concat(new byte[] { 1, 2, 5, 6 }).Concat(block).Concat(block.Skip(10).Take(300)).Concat(block.Skip(10).Take(300)).ToArray();
                 Assert.Equal(expected, standIn.Output(expected.Length));
                 Assert.False(printer.currentPort.IsOpen);
             }
@@ -98,13 +99,15 @@ namespace BRITETO.Printer.Tests
             {
                 BasePrinter printer = standIn.Printer();
 
-                // "1.23.45" counts as 1*100 + 23*10 + 4*10 + 5 = 2175.
-                Assert.Equal(1, printer.CheckVersionESC(2174));
-                Assert.Equal(0, printer.CheckVersionESC(2175));
+                // "1.23.45" counts as 12345.
+                Assert.Equal(1, printer.CheckVersionESC(12344));
+                Assert.Equal(0, printer.CheckVersionESC(12345));
                 Assert.True(printer.CheckVersionESC("1.24.0", 0));
                 Assert.False(printer.CheckVersionESC("1.23.45", 0));
+                Assert.False(printer.CheckVersionESC("1.22.99", 0));
                 Assert.True(printer.CheckVersionESC("1.23.46"));
                 Assert.False(printer.CheckVersionESC("1.23.45"));
+                Assert.False(printer.CheckVersionESC("1.22.99"));
             }
         }
 
@@ -120,6 +123,7 @@ namespace BRITETO.Printer.Tests
                 Assert.Equal(0, printer.CheckVersionTSC(123));
                 Assert.True(printer.CheckVersionTSC("1.2.4"));
                 Assert.False(printer.CheckVersionTSC("1.2.3"));
+                Assert.False(printer.CheckVersionTSC("1.1.9"));
                 Assert.True(printer.CheckVersionTSC("1.2.3.0"));
             }
         }
