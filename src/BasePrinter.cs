@@ -15,7 +15,7 @@ namespace BRITETO.Printer
             bool bOpenFlag = false;
             try
             {
-                int kvdh = 2;
+                int needDataLength = 2;
 
                 bOpenFlag = currentPort.IsOpen;
                 if (bOpenFlag == false)
@@ -24,15 +24,15 @@ namespace BRITETO.Printer
                 }
                 this.SendSimpleCommand(getDIP);
 
-                byte[] data = new byte[kvdh];
-                int count = this.ReadData(ref data, 0, kvdh);
+                byte[] data = new byte[needDataLength];
+                int count = this.ReadData(ref data, 0, needDataLength);
                 if (count == 0)
                 {
                     // No bytes within the read means the printer did not answer. A partial reply
                     // is reported separately as an unknown error.
                     throw new ProvideBase.ExceptionData(ResourceMine.PrinterNoRespond, ProvideBase.ExceptionAction.Prompt);
                 }
-                else if (count == kvdh)
+                else if (count == needDataLength)
                 {
                     return data;
                 }
@@ -60,7 +60,7 @@ namespace BRITETO.Printer
         /// Same as the other GetDIP overload, but the caller sets the expected reply length, which
         /// must be above 0.
         /// </summary>
-        public byte[] GetDIP(Command getDIP, int kvdh)
+        public byte[] GetDIP(Command getDIP, int needDataLength)
         {
             bool bOpenFlag = false;
             try
@@ -72,13 +72,13 @@ namespace BRITETO.Printer
                 }
                 this.SendSimpleCommand(getDIP);
 
-                byte[] data = new byte[kvdh];
-                int count = this.ReadData(ref data, 0, kvdh);
+                byte[] data = new byte[needDataLength];
+                int count = this.ReadData(ref data, 0, needDataLength);
                 if (count == 0)
                 {
                     throw new ProvideBase.ExceptionData(ResourceMine.PrinterNoRespond, ProvideBase.ExceptionAction.Prompt);
                 }
-                else if (count == kvdh)
+                else if (count == needDataLength)
                 {
                     return data;
                 }
@@ -190,10 +190,10 @@ namespace BRITETO.Printer
 
         private void Delay(int MilliSecond)
         {
-            int tmp = System.Environment.TickCount;
+            int startTick = System.Environment.TickCount;
             // Abs keeps the loop ending when TickCount wraps from positive to negative. DoEvents
             // keeps the form responsive during the wait.
-            while (Math.Abs(System.Environment.TickCount - tmp) <= MilliSecond)
+            while (Math.Abs(System.Environment.TickCount - startTick) <= MilliSecond)
             {
                 Application.DoEvents();
             }
@@ -339,10 +339,10 @@ namespace BRITETO.Printer
                 // DirectIO closes the port it opened when the caller left it closed. Because this
                 // method opened the port first, the port stays open across all the steps below.
                 DirectIO(cmd, 0, 8);
-                byte[] dd = new byte[1];
+                byte[] reply = new byte[1];
                 // Reads a one-byte reply to entering the user-defined set. The byte is not
                 // checked.
-                currentPort.ReadData(dd, 0, dd.Length);
+                currentPort.ReadData(reply, 0, reply.Length);
 
                 cmd[0] = 0x1d;
                 cmd[1] = 0x28;
@@ -375,9 +375,9 @@ namespace BRITETO.Printer
                 cmd[5] = 0x06;
                 cmd[6] = 0x08;
                 DirectIO(cmd, 0, 7);
-                dd = new byte[6];
+                reply = new byte[6];
                 // Reads the six-byte reply to the read-back command. Its content is not checked.
-                currentPort.ReadData(dd, 0, dd.Length);
+                currentPort.ReadData(reply, 0, reply.Length);
 
                 //out select user-defined command set (GS ( E)
                 cmd[0] = 0x1d;
@@ -419,14 +419,14 @@ namespace BRITETO.Printer
             {
                 if (this.currentPort == null) return false;
                 bool bOpenFlag = this.currentPort.IsOpen;
-                int error2 = 0;
+                int error = 0;
                 try
                 {
                     if (!bOpenFlag)
                     {
                         this.currentPort.OpenPort();
                     }
-                    this.currentPort.WriteData(helper.Printdata, 0, helper.PrintDataSize, ref error2);
+                    this.currentPort.WriteData(helper.Printdata, 0, helper.PrintDataSize, ref error);
                     // Closing here and again in finally is harmless, because the IsOpen check
                     // skips the second close.
                     if ((!bOpenFlag) && (this.currentPort.IsOpen))
@@ -659,26 +659,26 @@ namespace BRITETO.Printer
                 int intCount = this.ReadDataUtilEOF(bVer, 0, 0x0, bVer.Length);
                 if (intCount > 0)
                 {
-                    string aa = System.Text.Encoding.Default.GetString(bVer, 0, bVer.Length);
+                    string strPrtVer = System.Text.Encoding.Default.GetString(bVer, 0, bVer.Length);
                     // Takes the text between the first byte and the first space. If the reply
                     // holds no space, IndexOf returns -1, Substring throws, and the catch turns
                     // that into false.
-                    aa = aa.Substring(1, aa.IndexOf(' ') - 1);
-                    string[] bb = aa.Split('.');
-                    string[] cc = tv.Split('.');
+                    strPrtVer = strPrtVer.Substring(1, strPrtVer.IndexOf(' ') - 1);
+                    string[] prtver = strPrtVer.Split('.');
+                    string[] inputver = tv.Split('.');
 
                     // A later part counts only when the earlier parts are equal. With tv "2.0.0"
                     // and firmware "1.5.0", the first test is already true. With tv "1.0.9" and
                     // firmware "2.0.0", the result is false.
-                    if (int.Parse(cc[0]) > int.Parse(bb[0]))
+                    if (int.Parse(inputver[0]) > int.Parse(prtver[0]))
                     {
                         return true;
                     }
-                    else if (int.Parse(cc[0]) == int.Parse(bb[0]) && int.Parse(cc[1]) > int.Parse(bb[1]))
+                    else if (int.Parse(inputver[0]) == int.Parse(prtver[0]) && int.Parse(inputver[1]) > int.Parse(prtver[1]))
                     {
                         return true;
                     }
-                    else if (int.Parse(cc[0]) == int.Parse(bb[0]) && int.Parse(cc[1]) == int.Parse(bb[1]) && int.Parse(cc[2]) > int.Parse(bb[2]))
+                    else if (int.Parse(inputver[0]) == int.Parse(prtver[0]) && int.Parse(inputver[1]) == int.Parse(prtver[1]) && int.Parse(inputver[2]) > int.Parse(prtver[2]))
                     {
                         return true;
                     }
@@ -1024,8 +1024,8 @@ namespace BRITETO.Printer
         {
             if (System.IO.File.Exists(iniFilePath))
             {
-                long OpStation = WritePrivateProfileString(Section, Key, Value, iniFilePath);
-                if (OpStation == 0)
+                long OpResult = WritePrivateProfileString(Section, Key, Value, iniFilePath);
+                if (OpResult == 0)
                 {
                     return false;
                 }
