@@ -105,7 +105,6 @@ namespace BRITETO.Printer
             bool bOpenFlag = false;
             try
             {
-                int count = 0;
                 bOpenFlag = this.currentPort.IsOpen;
                 if (bOpenFlag == false)
                 {
@@ -116,7 +115,7 @@ namespace BRITETO.Printer
                 int needDataLength = 35;
                 byte[] data = new byte[needDataLength];
                 // Reads only 2 bytes into the 35-byte buffer. The rest of the buffer stays unused.
-                count = this.ReadData(ref data, 0, 2);
+                int count = this.ReadData(ref data, 0, 2);
                 if (count == 0)
                 {
                     throw new ProvideBase.ExceptionData(ResourceMine.PrinterNoRespond, ProvideBase.ExceptionAction.Prompt);
@@ -212,10 +211,9 @@ namespace BRITETO.Printer
                 int needWriteLength = 256;//每次发送的长度
 
                 //以下计算总共需要写入的次数
-                int writeCount = 0;
                 // The number of chunks rounds up. For length 600, 600/256 = 2 with a remainder,
                 // giving 3 chunks of 256, 256 and 88 bytes.
-                writeCount = length / needWriteLength;
+                int writeCount = length / needWriteLength;
                 //如果待写入的数据长度不是每次的整数倍，那就意味着总次数应该再加一次
                 if ((length % needWriteLength) != 0)
                 {
@@ -273,8 +271,7 @@ namespace BRITETO.Printer
                 int needWriteLength = 256;//每次发送的长度
 
                 //以下计算总共需要写入的次数
-                int writeCount = 0;
-                writeCount = length / needWriteLength;
+                int writeCount = length / needWriteLength;
                 //如果待写入的数据长度不是每次的整数倍，那就意味着总次数应该再加一次
                 if ((length % needWriteLength) != 0)
                 {
@@ -364,7 +361,7 @@ namespace BRITETO.Printer
                 {
                     cmd[7] = Convert.ToByte(GetCodeTableIndex(strCodeTableName, ""));
                 }
-                cmd[8] = (byte)0x0;
+                cmd[8] = 0x0;
                 DirectIO(cmd, 0, 9);
 
                 cmd[0] = 0x1d;
@@ -801,8 +798,7 @@ namespace BRITETO.Printer
                 int intCount = currentPort.ReadData(bVer, 0, bVer.Length, true);//读出到有EOF为止
                 if (intCount > 0)
                 {
-                    int intCurrentVer = (int)(bVer[0] * 100 + bVer[1] * 10 + bVer[2]);
-                    return intCurrentVer;
+                    return bVer[0] * 100 + bVer[1] * 10 + bVer[2];
                 }
                 else
                 {
@@ -848,7 +844,7 @@ namespace BRITETO.Printer
                 int intCount = ReadData(ref bVer, 0, bVer.Length);//读出到有EOF为止
                 if (intCount > 0)
                 {
-                    int intCurrentVer = (int)(bVer[0] * 100 + bVer[1] * 10 + bVer[2]);
+                    int intCurrentVer = bVer[0] * 100 + bVer[1] * 10 + bVer[2];
 
                     if (intCurrentVer <= InputVer)
                     {

@@ -26,8 +26,7 @@ namespace BRITETO.Printer
         public static BasePrinter CreatePrinterObject(string printerModel)
         {
             // Any model string is accepted, including one that is not in the current support list.
-            BasePrinter printer = new Standard(printerModel);
-            return printer;
+            return new Standard(printerModel);
         }
 
         /// <summary>
